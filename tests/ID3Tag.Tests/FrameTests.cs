@@ -13,7 +13,6 @@ namespace PELBEDOR.ID3Tag.Tests
 {
     public class FrameTests
     {
-        private static readonly byte[] None = new byte[0];
         private static readonly byte[] Zero = new byte[] { 0 };
         private static readonly byte[] ZeroZero = new byte[] { 0, 0 };
 
