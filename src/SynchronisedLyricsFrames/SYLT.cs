@@ -1,5 +1,3 @@
-using PELBEDOR.ID3Tag;
-
 namespace PELBEDOR.ID3Tag.SynchronisedLyricsFrames
 {
     /// <summary>

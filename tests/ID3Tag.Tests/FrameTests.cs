@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using PELBEDOR.ID3Tag;
 using PELBEDOR.ID3Tag.GeneralEncapsulatedObjectFrames;
 using PELBEDOR.ID3Tag.SynchronisedLyricsFrames;
 using PELBEDOR.ID3Tag.TextFrames;
